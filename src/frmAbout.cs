@@ -9,6 +9,7 @@ namespace SerialPortTerminal
     public class frmAbout : Form
     {
         private Label Lbl_Name;
+        private WebBrowser web;
 
         /// <summary>
         /// GetTempFileName creates an empty file on disk for each new form; web_Navigated removes
@@ -52,6 +53,7 @@ namespace SerialPortTerminal
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmAbout));
             this.Lbl_Name = new Label();
+            this.web = new WebBrowser();
             this.SuspendLayout();
             // 
             // Lbl_Name
@@ -66,12 +68,22 @@ namespace SerialPortTerminal
             this.Lbl_Name.TabIndex = 1;
             this.Lbl_Name.Text = "示范科技股份公司";
             // 
+            // web
+            // 
+            this.web.Location = new Point(12, 184);
+            this.web.Name = "web";
+            this.web.Size = new Size(518, 129);
+            this.web.Url = new System.Uri(this.TempFile);
+            this.web.Navigated += new WebBrowserNavigatedEventHandler(this.web_Navigated);
+            this.web.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.web_DocumentCompleted);
+            // 
             // frmAbout
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(542, 325);
             this.Controls.Add(this.Lbl_Name);
+            this.Controls.Add(this.web);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
